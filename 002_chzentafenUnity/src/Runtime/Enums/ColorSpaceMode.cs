@@ -1,0 +1,8 @@
+namespace ch.zentafen.Unity.Runtime.Enums
+{
+
+    public enum ColorSpaceMode
+    {
+        Gamma, Linear
+    }
+}

@@ -1,0 +1,4 @@
+namespace ch.zentafen.Unity.TextureUtil
+{
+    public enum Format { PNG, JPEG }
+}
