@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
@@ -15,7 +14,7 @@ using Il2CppSystem;
 public class ObjectCompilerGeneratedPrivateObObUnique : Il2CppSystem.Object
 {
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>{4CE003E9-85EF-482A-82D1-8D2A3CD7B445}+__StaticArrayInitTypeSize=144")]
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 144)]
 	public struct ValueTypeNPrivateSealedUnique
 	{
 		/// <summary>
