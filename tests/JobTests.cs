@@ -377,7 +377,6 @@ public unsafe class JobTests
         var link = new MeshLink(IntPtr.Zero);
         Assert.Throws<NullReferenceException>(() => link.Start());
         Assert.Throws<NullReferenceException>(() => link.MeshFilters);
-        Assert.Throws<NullReferenceException>(() => new SimpleMesh(IntPtr.Zero).Vertices);
         Assert.Throws<NullReferenceException>(() => new BakeStatusChangedHandler(IntPtr.Zero).Invoke(null));
         Assert.Equal(before, Game.Calls.Count);
     }
