@@ -49,9 +49,10 @@ namespace Il2CppInterop.Runtime.InteropTypes
                 return same;
             }
             NativeClass target = NativeRuntime.Record<NativeClass>(Il2CppClassPointerStore<T>.NativeClassPtr);
-            if (!NativeRuntime.ClassOf(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)).IsAssignableTo(target))
+            NativeClass actual = NativeRuntime.ClassOf(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+            if (!actual.IsAssignableTo(target))
             {
-                throw new InvalidCastException($"{NativeRuntime.ClassOf(Pointer).FullName} is not a {target.FullName}");
+                throw new InvalidCastException($"{actual.FullName} is not a {target.FullName}");
             }
             return Il2CppObjectPool.Get<T>(Pointer);
         }

@@ -42,7 +42,7 @@ public unsafe class JobTests
     /// </summary>
     private static IntPtr RaiseNatively(Il2CppObjectBase handler, params IntPtr[] args)
     {
-        IntPtr invoke = StaticPointer(handler.GetType(), handler.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Static).Single(f => f.Name.StartsWith("NativeMethodInfoPtr_Invoke")).Name);
+        IntPtr invoke = (IntPtr)handler.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Static).Single(f => f.Name.StartsWith("NativeMethodInfoPtr_Invoke")).GetValue(null);
         fixed (IntPtr* arguments = args)
         {
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(invoke, handler.Pointer, (void**)arguments, out IntPtr exception);
