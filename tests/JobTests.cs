@@ -357,15 +357,15 @@ public unsafe class JobTests
     [Fact]
     public void PrivateImplementationDataReadsAllNativeBytes()
     {
-        var first = ObjectCompilerGeneratedPrivateObObUnique.field_Internal_Static_ValueTypeNPrivateSealedUnique_0;
-        var second = ObjectCompilerGeneratedPrivateObObUnique.field_Internal_Static_ValueTypeNPrivateSealedUnique_1;
+        var first = PrivateImplementationDetails.field_Internal_Static_StaticArrayInitTypeSize144_0;
+        var second = PrivateImplementationDetails.field_Internal_Static_StaticArrayInitTypeSize144_1;
         byte[] Native(int index)
         {
             byte* data = stackalloc byte[144];
-            IL2CPP.il2cpp_field_static_get_value(StaticPointer(typeof(ObjectCompilerGeneratedPrivateObObUnique), "NativeFieldInfoPtr_field_Internal_Static_ValueTypeNPrivateSealedUnique_" + index), data);
+            IL2CPP.il2cpp_field_static_get_value(StaticPointer(typeof(PrivateImplementationDetails), "NativeFieldInfoPtr_field_Internal_Static_StaticArrayInitTypeSize144_" + index), data);
             return new Span<byte>(data, 144).ToArray();
         }
-        Assert.Equal(144, sizeof(ObjectCompilerGeneratedPrivateObObUnique.ValueTypeNPrivateSealedUnique));
+        Assert.Equal(144, sizeof(PrivateImplementationDetails.StaticArrayInitTypeSize144));
         Assert.Equal(Native(0), new Span<byte>(&first, 144).ToArray());
         Assert.Equal(Native(1), new Span<byte>(&second, 144).ToArray());
     }
