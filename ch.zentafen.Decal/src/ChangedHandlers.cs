@@ -97,7 +97,7 @@ namespace ch.zentafen.Decal
             // There is one slot for the method's only parameter.
             void** args = stackalloc void*[1];
             *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(decal);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_DecalBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_DecalBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             // Native exceptions come back through the out parameter instead of unwinding, so this
             // rethrows them as managed exceptions. The result pointer is ignored because the
             // method returns void.

@@ -14,46 +14,45 @@ namespace ch.zentafen.Decal
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1248807, RefRangeEnd = 1248811, XrefRangeStart = 1248771, XrefRangeEnd = 1248807, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IntPtr num = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaskMaterial_Protected_Static_get_Material_0, IntPtr.Zero, (void**)null, out num);
+                IntPtr exc = default(IntPtr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaskMaterial_Protected_Static_get_Material_0, IntPtr.Zero, null, out exc);
                 // Any exception raised by native code comes back in this out pointer and is
                 // rethrown here as a managed exception, so a failing native call never returns
                 // silently.
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
-                IntPtr intPtr2 = intPtr;
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero pointer means the native side has no material, and null is returned
                 // instead of a wrapper around nothing.
-                return (intPtr != 0) ? Il2CppObjectPool.Get<UnityEngine.Material>(intPtr2) : null;
+                return (result != 0) ? Il2CppObjectPool.Get<UnityEngine.Material>(result) : null;
             }
         }
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public virtual unsafe void Start()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             // The method is resolved through the object's virtual table first, so a native
             // subclass override of Start runs instead of the base body.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [Il2CppInterop.Common.Attributes.CallerCount(23)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 23, XrefRangeStart = 0, XrefRangeEnd = 23, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual unsafe void Initialize()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             // Resolving through the virtual table makes a native override of Initialize run;
             // calling the base method pointer directly would skip it.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [Il2CppInterop.Common.Attributes.CallerCount(6)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 137, RefRangeEnd = 143, XrefRangeStart = 137, XrefRangeEnd = 143, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe BaseMask() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseMask>.NativeClassPtr))
         {
-            IntPtr num = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exc = default(IntPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>
         /// Wraps an existing native object without calling any native constructor; the pointer must
@@ -89,8 +88,7 @@ namespace ch.zentafen.Decal
                 // Static fields have no owning object, so the value is copied out through the
                 // runtime into a local pointer.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_maskMaterial, &value);
-                IntPtr intPtr = value;
-                return (value != 0) ? Il2CppObjectPool.Get<UnityEngine.Material>(intPtr) : null;
+                return (value != 0) ? Il2CppObjectPool.Get<UnityEngine.Material>(value) : null;
             }
             set
             {
@@ -115,11 +113,11 @@ namespace ch.zentafen.Decal
         public override unsafe void Start()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             // Like the base Start, this goes through virtual dispatch so the most derived native
             // override is the one invoked.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1248815, XrefRangeEnd = 1248816, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -127,33 +125,33 @@ namespace ch.zentafen.Decal
         {
             // OnEnable, OnDestroy and OnDisable are private non-virtual on the native side, so
             // they are invoked directly without vtable lookup.
-            IntPtr num = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exc = default(IntPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1248816, XrefRangeEnd = 1248817, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void OnDestroy()
         {
-            IntPtr num = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exc = default(IntPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void OnDisable()
         {
-            IntPtr num = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exc = default(IntPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [Il2CppInterop.Common.Attributes.CallerCount(6)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 137, RefRangeEnd = 143, XrefRangeStart = 137, XrefRangeEnd = 143, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe DynamicMask() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DynamicMask>.NativeClassPtr))
         {
-            IntPtr num = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exc = default(IntPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1248884, XrefRangeEnd = 1248890, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -163,9 +161,9 @@ namespace ch.zentafen.Decal
             // Material argument, and a null Material is passed as a zero pointer.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(m);
-            IntPtr num = default(IntPtr);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InjectMaskPass_b__0_Private_Static_Boolean_Material_0, IntPtr.Zero, (void**)ptr, out num);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exc = default(IntPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InjectMaskPass_b__0_Private_Static_Boolean_Material_0, IntPtr.Zero, (void**)ptr, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed bool, so the result has to be unboxed before it is
             // read; reading the returned pointer as a bool would give the address instead.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -206,8 +204,7 @@ namespace ch.zentafen.Decal
             {
                 IntPtr value = default(IntPtr);
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_field_Private_Static_Predicate_1_Material_0, &value);
-                IntPtr intPtr = value;
-                return (value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Predicate<UnityEngine.Material>>(intPtr) : null;
+                return (value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Predicate<UnityEngine.Material>>(value) : null;
             }
             set
             {

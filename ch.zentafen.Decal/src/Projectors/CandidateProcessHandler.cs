@@ -24,15 +24,15 @@ public sealed class CandidateProcessHandler : Il2CppSystem.MulticastDelegate
 	public unsafe void Invoke(Il2CppSystem.Collections.Generic.List<UnityEngine.Collider> colliders)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value2 = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(colliders);
 		// The single argument slot holds the list pointer; a null list is passed as a zero
 		// pointer.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_List_1_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_List_1_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// A native exception comes back through the out pointer and is rethrown here as a managed
 		// exception.
-		Il2CppException.RaiseExceptionIfNecessary(value2);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public CandidateProcessHandler(System.IntPtr pointer)

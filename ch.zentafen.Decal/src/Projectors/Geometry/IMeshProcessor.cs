@@ -27,7 +27,7 @@ namespace ch.zentafen.Decal.Projectors.Geometry
 			*args = IL2CPP.Il2CppObjectBaseToPtr(mesh);
 			// The native method is resolved against the object's runtime class, so an override in
 			// the concrete implementation runs rather than the abstract slot.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IMeshProcessor.NativeMethodInfoPtr_Process_Public_Abstract_Virtual_New_Void_IMesh_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IMeshProcessor.NativeMethodInfoPtr_Process_Public_Abstract_Virtual_New_Void_IMesh_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			// A native exception only fills exc; without this call it would be silently lost.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
