@@ -37,13 +37,13 @@ namespace ch.zentafen.Decal
         /// </summary>
         public static implicit operator TechniqueChangedHandler(Action<DecalBase, ProjectionTechnique, ProjectionTechnique> a) => DelegateSupport.ConvertDelegate<TechniqueChangedHandler>(a);
 
-        public static TechniqueChangedHandler operator +(TechniqueChangedHandler a, TechniqueChangedHandler b) => (TechniqueChangedHandler)Il2CppSystem.Delegate.Combine(a, b).Cast<TechniqueChangedHandler>();
+        public static TechniqueChangedHandler operator +(TechniqueChangedHandler a, TechniqueChangedHandler b) => Il2CppSystem.Delegate.Combine(a, b).Cast<TechniqueChangedHandler>();
 
         /// <summary>
         /// Removing the last remaining entry makes Remove return null, and the null-conditional
         /// passes that null through as the result instead of casting it.
         /// </summary>
-        public static TechniqueChangedHandler operator -(TechniqueChangedHandler a, TechniqueChangedHandler b) => (TechniqueChangedHandler)Il2CppSystem.Delegate.Remove(a, b)?.Cast<TechniqueChangedHandler>();
+        public static TechniqueChangedHandler operator -(TechniqueChangedHandler a, TechniqueChangedHandler b) => Il2CppSystem.Delegate.Remove(a, b)?.Cast<TechniqueChangedHandler>();
     }
     public sealed class DeferredFlagsChangedHandler : Il2CppSystem.MulticastDelegate
     {
@@ -65,9 +65,9 @@ namespace ch.zentafen.Decal
 
         public static implicit operator DeferredFlagsChangedHandler(Action<DecalBase, DeferredFlags, DeferredFlags> a) => DelegateSupport.ConvertDelegate<DeferredFlagsChangedHandler>(a);
 
-        public static DeferredFlagsChangedHandler operator +(DeferredFlagsChangedHandler a, DeferredFlagsChangedHandler b) => (DeferredFlagsChangedHandler)Il2CppSystem.Delegate.Combine(a, b).Cast<DeferredFlagsChangedHandler>();
+        public static DeferredFlagsChangedHandler operator +(DeferredFlagsChangedHandler a, DeferredFlagsChangedHandler b) => Il2CppSystem.Delegate.Combine(a, b).Cast<DeferredFlagsChangedHandler>();
 
-        public static DeferredFlagsChangedHandler operator -(DeferredFlagsChangedHandler a, DeferredFlagsChangedHandler b) => (DeferredFlagsChangedHandler)Il2CppSystem.Delegate.Remove(a, b)?.Cast<DeferredFlagsChangedHandler>();
+        public static DeferredFlagsChangedHandler operator -(DeferredFlagsChangedHandler a, DeferredFlagsChangedHandler b) => Il2CppSystem.Delegate.Remove(a, b)?.Cast<DeferredFlagsChangedHandler>();
     }
     public sealed class BakeStatusChangedHandler : Il2CppSystem.MulticastDelegate
     {
@@ -106,8 +106,8 @@ namespace ch.zentafen.Decal
 
         public static implicit operator BakeStatusChangedHandler(Action<DecalBase> a) => DelegateSupport.ConvertDelegate<BakeStatusChangedHandler>(a);
 
-        public static BakeStatusChangedHandler operator +(BakeStatusChangedHandler a, BakeStatusChangedHandler b) => (BakeStatusChangedHandler)Il2CppSystem.Delegate.Combine(a, b).Cast<BakeStatusChangedHandler>();
+        public static BakeStatusChangedHandler operator +(BakeStatusChangedHandler a, BakeStatusChangedHandler b) => Il2CppSystem.Delegate.Combine(a, b).Cast<BakeStatusChangedHandler>();
 
-        public static BakeStatusChangedHandler operator -(BakeStatusChangedHandler a, BakeStatusChangedHandler b) => (BakeStatusChangedHandler)Il2CppSystem.Delegate.Remove(a, b)?.Cast<BakeStatusChangedHandler>();
+        public static BakeStatusChangedHandler operator -(BakeStatusChangedHandler a, BakeStatusChangedHandler b) => Il2CppSystem.Delegate.Remove(a, b)?.Cast<BakeStatusChangedHandler>();
     }
 }

@@ -31,7 +31,7 @@ namespace ch.zentafen.Decal {
     
     public static InstantiationDelegate operator +(InstantiationDelegate a, InstantiationDelegate b) {
       // Combine returns the base delegate type, so the result is cast back.
-      return ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)Il2CppSystem.Delegate.Combine(a, b)).Cast<InstantiationDelegate>();
+      return Il2CppSystem.Delegate.Combine(a, b).Cast<InstantiationDelegate>();
     }
     
     public static InstantiationDelegate operator -(InstantiationDelegate a, InstantiationDelegate b) {
