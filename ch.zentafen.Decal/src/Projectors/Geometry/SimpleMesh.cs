@@ -206,14 +206,14 @@ namespace ch.zentafen.Decal.Projectors.Geometry
             }
             set
             {
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ownerPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Unlike the owner pointer, the value may be null. Assigning null stores a zero
                 // pointer and clears the field.
                 IntPtr fieldValuePtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The write goes through the garbage collector's write barrier rather than a raw
                 // pointer store, so the collector sees the new reference. A plain store could let
                 // the list be collected while this object still points to it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(fieldPtr, (IntPtr) ((byte*) fieldPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uv)), fieldValuePtr);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ownerPtr, (IntPtr) ((byte*) ownerPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uv)), fieldValuePtr);
             }
         }
         /// <summary>
@@ -229,9 +229,9 @@ namespace ch.zentafen.Decal.Projectors.Geometry
             }
             set
             {
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ownerPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr fieldValuePtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(fieldPtr, (IntPtr) ((byte*) fieldPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uv2)), fieldValuePtr);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ownerPtr, (IntPtr) ((byte*) ownerPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uv2)), fieldValuePtr);
             }
         }
         /// <summary>
@@ -250,9 +250,9 @@ namespace ch.zentafen.Decal.Projectors.Geometry
             {
                 // The owner must be non-null. The field address is computed from it inside the
                 // barrier call.
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ownerPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr fieldValuePtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(fieldPtr, (IntPtr) ((byte*) fieldPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vertices)), fieldValuePtr);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ownerPtr, (IntPtr) ((byte*) ownerPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vertices)), fieldValuePtr);
             }
         }
         public unsafe Il2CppSystem.Collections.Generic.List<Vector3> normals
@@ -265,9 +265,9 @@ namespace ch.zentafen.Decal.Projectors.Geometry
             }
             set
             {
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ownerPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr fieldValuePtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(fieldPtr, (IntPtr) ((byte*) fieldPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_normals)), fieldValuePtr);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ownerPtr, (IntPtr) ((byte*) ownerPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_normals)), fieldValuePtr);
             }
         }
         public unsafe Il2CppSystem.Collections.Generic.List<Vector4> tangents
@@ -280,9 +280,9 @@ namespace ch.zentafen.Decal.Projectors.Geometry
             }
             set
             {
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ownerPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr fieldValuePtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(fieldPtr, (IntPtr) ((byte*) fieldPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tangents)), fieldValuePtr);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ownerPtr, (IntPtr) ((byte*) ownerPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tangents)), fieldValuePtr);
             }
         }
         public unsafe Il2CppSystem.Collections.Generic.List<Color> vertexColors
@@ -295,9 +295,9 @@ namespace ch.zentafen.Decal.Projectors.Geometry
             }
             set
             {
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ownerPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr fieldValuePtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(fieldPtr, (IntPtr) ((byte*) fieldPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vertexColors)), fieldValuePtr);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ownerPtr, (IntPtr) ((byte*) ownerPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vertexColors)), fieldValuePtr);
             }
         }
         public unsafe Il2CppSystem.Collections.Generic.List<int> triangleIndices
@@ -310,9 +310,9 @@ namespace ch.zentafen.Decal.Projectors.Geometry
             }
             set
             {
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ownerPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr fieldValuePtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(fieldPtr, (IntPtr) ((byte*) fieldPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_triangleIndices)), fieldValuePtr);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ownerPtr, (IntPtr) ((byte*) ownerPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_triangleIndices)), fieldValuePtr);
             }
         }
     }
