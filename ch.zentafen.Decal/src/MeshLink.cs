@@ -31,13 +31,13 @@ public class MeshLink : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MeshFilters));
+            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MeshFilters));
             // Reads the reference stored in the native field. Zero means the native list is unset,
             // so the getter returns null instead of wrapping an empty pointer.
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            if (!(intPtr2 == IntPtr.Zero))
+            IntPtr objectPointer = *(IntPtr*)fieldPtr;
+            if (objectPointer != IntPtr.Zero)
             {
-                return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<MeshFilter>>(intPtr2);
+                return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<MeshFilter>>(objectPointer);
             }
             return null;
         }

@@ -31,14 +31,14 @@ public class MeshLinkGroup : MonoBehaviour
         {
             // The field offset is added to the native object address, so this reads the native
             // field directly rather than a managed copy.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Links);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Links);
+            IntPtr objectPointer = *(IntPtr*)fieldPtr;
             // A zero pointer means the native list is unset; callers get null, not an empty list.
-            if (intPtr2 == IntPtr.Zero)
+            if (objectPointer == IntPtr.Zero)
             {
                 return null;
             }
-            return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<MeshLink>>(intPtr2);
+            return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<MeshLink>>(objectPointer);
         }
         set
         {

@@ -25,14 +25,14 @@ public sealed class RenderCamera : Il2CppSystem.ValueType
             {
                 // The field offset is read from the runtime each time. A null `this` throws before
                 // any memory is read.
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Camera);
-                IntPtr num2 = *(IntPtr*)(void*)num;
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Camera);
+                IntPtr objectPointer = *(IntPtr*)fieldPtr;
                 Camera result;
                 // A zero pointer means the native field is unset, and the getter returns null
                 // instead of a wrapper.
-                if (num2 != IntPtr.Zero)
+                if (objectPointer != IntPtr.Zero)
                 {
-                    result = Il2CppObjectPool.Get<Camera>(num2);
+                    result = Il2CppObjectPool.Get<Camera>(objectPointer);
                 }
                 else
                 {
@@ -59,12 +59,12 @@ public sealed class RenderCamera : Il2CppSystem.ValueType
         {
             unsafe
             {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FrustumPlanes);
-                IntPtr num2 = *(IntPtr*)(void*)num;
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FrustumPlanes);
+                IntPtr objectPointer = *(IntPtr*)fieldPtr;
                 Il2CppStructArray<Plane> result;
-                if (num2 != IntPtr.Zero)
+                if (objectPointer != IntPtr.Zero)
                 {
-                    result = Il2CppObjectPool.Get<Il2CppStructArray<Plane>>(num2);
+                    result = Il2CppObjectPool.Get<Il2CppStructArray<Plane>>(objectPointer);
                 }
                 else
                 {

@@ -25,14 +25,14 @@ public class SkinnedMeshLink : MeshLink
         get
         {
             // Reads the native field at its offset inside the object.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SkinnedMeshes);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SkinnedMeshes);
+            IntPtr objectPointer = *(IntPtr*)fieldPtr;
             // An unset native list returns null rather than an empty list.
-            if (intPtr2 == IntPtr.Zero)
+            if (objectPointer == IntPtr.Zero)
             {
                 return null;
             }
-            return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SkinnedMeshRenderer>>(intPtr2);
+            return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SkinnedMeshRenderer>>(objectPointer);
         }
         set
         {

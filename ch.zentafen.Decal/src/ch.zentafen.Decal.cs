@@ -179,9 +179,9 @@ namespace ch.zentafen.Decal
                 // Fields live inside the native object, so the address is the object pointer plus
                 // the field offset reported by the runtime; reading the pointer stored there gives
                 // the managed list wrapper, or null when the native field is empty.
-                IntPtr num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skinnedMeshRenderers));
-                IntPtr intPtr = *(IntPtr*)(void*)num;
-                return (intPtr != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<UnityEngine.SkinnedMeshRenderer>>(intPtr) : null;
+                IntPtr fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skinnedMeshRenderers));
+                IntPtr objectPointer = *(IntPtr*)fieldPtr;
+                return (objectPointer != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<UnityEngine.SkinnedMeshRenderer>>(objectPointer) : null;
             }
             set
             {
@@ -259,9 +259,9 @@ namespace ch.zentafen.Decal
             {
                 // Same offset scheme as reference-type fields: the object pointer plus the runtime
                 // field offset locates the stored reference.
-                IntPtr num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Transform));
-                IntPtr intPtr = *(IntPtr*)(void*)num;
-                return (intPtr != 0) ? Il2CppObjectPool.Get<UnityEngine.Transform>(intPtr) : null;
+                IntPtr fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Transform));
+                IntPtr objectPointer = *(IntPtr*)fieldPtr;
+                return (objectPointer != 0) ? Il2CppObjectPool.Get<UnityEngine.Transform>(objectPointer) : null;
             }
             set
             {
@@ -274,9 +274,9 @@ namespace ch.zentafen.Decal
         {
             get
             {
-                IntPtr num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mesh));
-                IntPtr intPtr = *(IntPtr*)(void*)num;
-                return (intPtr != 0) ? Il2CppObjectPool.Get<UnityEngine.Mesh>(intPtr) : null;
+                IntPtr fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mesh));
+                IntPtr objectPointer = *(IntPtr*)fieldPtr;
+                return (objectPointer != 0) ? Il2CppObjectPool.Get<UnityEngine.Mesh>(objectPointer) : null;
             }
             set
             {
