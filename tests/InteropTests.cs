@@ -21,7 +21,7 @@ using Xunit;
 
 namespace Tests;
 
-public unsafe class JobTests
+public unsafe class InteropTests
 {
     /// <summary>
     /// A new native engine object, as the game would hand one to a mod.
